@@ -1,0 +1,22 @@
+using System;
+using System.Windows.Forms;
+
+namespace MiriRa
+{
+    static class Program
+    {
+        /// <summary>
+        /// 해당 응용 프로그램의 주 진입점입니다.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            // This and the call above must run before any form is created, or Windows Forms
+            // throws.
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Form1());
+        }
+
+    }
+}
