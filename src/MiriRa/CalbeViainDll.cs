@@ -65,7 +65,7 @@ namespace MiriRa
         /// The struct has no parameterless constructor of its own, so a default instance has null
         /// names in every event value and channel 0.
         /// </summary>
-        public CalbeViaKeyboardKeyLayer(CalbeViaEventVal name, CalbeViaEventVal special, CalbeViaEventVal sysLayer, CalbeViaEventVal fnrLayer, CalbeViaEventVal fnlLayer, CalbeViaEventVal userLayer, CalbeViaEventVal hidCode, CalbeViaEventVal modifier, ushort  ChNo)
+        public CalbeViaKeyboardKeyLayer(CalbeViaEventVal name, CalbeViaEventVal special, CalbeViaEventVal sysLayer, CalbeViaEventVal fnrLayer, CalbeViaEventVal fnlLayer, CalbeViaEventVal userLayer, CalbeViaEventVal hidCode, CalbeViaEventVal modifier, ushort  ChNo = 0)
         {
             this.IoName = name;
             this.Special = special;

@@ -302,6 +302,11 @@ namespace MiriRa
         #endregion
 
         #region [USB_Comm]
+        // Copies the reply that Form1 received
+        private void PROTOCOL_RxPacketCopy(ref CalbeViaRxStruct RxKeyPacket)
+        {
+            RxKeyPacket = MainFrom.CalbeViaRxPacket;
+        }
         //----------------------------------------------------------------
         internal int PROTOCOL_PacketResponseReady(ref CalbeViaRxStruct RxKeyPacket)
         {
@@ -403,8 +408,8 @@ namespace MiriRa
             if ((CalbeViaRxKeyPacket.Packet.MessageByte != 0x34) || (CalbeViaRxKeyPacket.Packet.ExeByte != 0x03)) { return 6; }
             // Head 0xFF together with data 0xFFFF is reported as 4. Head 0x45 alone is reported as
             // 5.
-            if ((CalbeViaRxKeyPacket.PacketItem.aItemHead.FixedElementField == 0xFF) && (CalbeViaRxKeyPacket.PacketItem.aItemData.FixedElementField == 0xFFFF)) { return 4; }
-            else if (CalbeViaRxKeyPacket.PacketItem.aItemHead.FixedElementField == 0x45) { return 5; }
+            if ((CalbeViaRxKeyPacket.PacketList.aItemHead0 == 0xFF) && (CalbeViaRxKeyPacket.PacketList.aItemData0 == 0xFFFF)) { return 4; }
+            else if (CalbeViaRxKeyPacket.PacketList.aItemHead0 == 0x45) { return 5; }
 
             string Temp = "";
 
@@ -434,6 +439,63 @@ namespace MiriRa
             // Exe 0x04 with item 0 zero. The reply is only waited for, not read here.
             if (MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x04, 0, 0x00, 0x00) == false) { return; }
             if (PROTOCOL_PacketResponseReady(ref CalbeViaRxKeyPacket) != 0) { return; }
+        }
+        //Led AllUpLoad
+        private void UserLedPatternUpLoad_btn_Click(object sender, EventArgs e)
+        {
+            int Index;
+
+            SetAllControlsEnabled(Controls, false);
+            textBox1.Text = "";
+
+            UserLedPatternUpLoad();
+            // Columns are read in order and the loop stops at the first failure.
+            for (Index = 0; Index < 21; Index++)
+            {
+                if (UserLedPatternColLineUpLoad(Index) != 0)
+                {
+                    MessageBox.Show("User Led Data Load Error !!! Col " + Index.ToString("D2"));
+                    SetAllControlsEnabled(Controls, true);
+                    return;
+                }
+            }
+
+            MessageBox.Show("User Led Data Load OK.");
+            SetAllControlsEnabled(Controls, true);
+        }
+        /// <summary>
+        /// Reads one column: item 0 head 0x43 asks for the column, and reply items 1..18 carry R,
+        /// G, B for rows 0..5. Returns the same codes as UserLedPatternColLineDnLoad.
+        /// </summary>
+        private unsafe int UserLedPatternColLineUpLoad(int Index)
+        {
+            int retVal, Line;
+
+            if (MainFrom.UsbBootStatus == false) { return 1; }
+            if (MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x33, 0x03, 0, 0x43, (ushort)Index) == false) { return 1; }
+
+            retVal = PROTOCOL_PacketResponseReady(ref CalbeViaRxKeyPacket);
+            if (retVal != 0) { return retVal; }
+
+            if ((CalbeViaRxKeyPacket.Packet.MessageByte != 0x33) || (CalbeViaRxKeyPacket.Packet.ExeByte != 0x03)) { return 6; }
+            if ((CalbeViaRxKeyPacket.PacketList.aItemHead0 == 0xFF) && (CalbeViaRxKeyPacket.PacketList.aItemData0 == 0xFFFF)) { return 4; }
+            else if (CalbeViaRxKeyPacket.PacketList.aItemHead0 == 0x45) { return 5; }
+
+            string Temp = "r" + Index.ToString("D3");
+            for (Line = 0; Line < 6; Line++)
+            {
+                CalbeViaUserLedDB[Index, Line].R = CalbeViaRxKeyPacket.PacketItem.aItemData[1 + (Line * 3)];
+                CalbeViaUserLedDB[Index, Line].G = CalbeViaRxKeyPacket.PacketItem.aItemData[2 + (Line * 3)];
+                CalbeViaUserLedDB[Index, Line].B = CalbeViaRxKeyPacket.PacketItem.aItemData[3 + (Line * 3)];
+
+                LedBacklightButton[Index, Line].BackColor = Color.FromArgb(ButtonColorTable[CalbeViaUserLedDB[Index, Line].R & 0x0F],
+                    ButtonColorTable[CalbeViaUserLedDB[Index, Line].G & 0x0F], ButtonColorTable[CalbeViaUserLedDB[Index, Line].B & 0x0F]);
+
+                Temp += "   R" + CalbeViaUserLedDB[Index, Line].R.ToString("D03") + " G" + CalbeViaUserLedDB[Index, Line].G.ToString("D03") + " B" + CalbeViaUserLedDB[Index, Line].B.ToString("D03");
+            }
+
+            textBox1.AppendText(Temp + "\r\n");
+            return 0;
         }
         /// <summary>
         /// Exe 0x01 restores factory colours. Only when the reply echoes 0x34/0x01 does it reload

@@ -664,7 +664,7 @@ namespace MiriRa
 				if (rxPacket.Packet.MessageByte == 41 && rxPacket.Packet.ExeByte == 2)
 				{
 					// A head of 255 with data 65535 is treated as no answer from the device.
-					if (rxPacket.PacketItem.aItemHead.FixedElementField == 255 && rxPacket.PacketItem.aItemData.FixedElementField == 65535)
+					if (rxPacket.PacketList.aItemHead0 == 255 && rxPacket.PacketList.aItemData0 == 65535)
 					{
 						return "Error : Device Not Response";
 					}

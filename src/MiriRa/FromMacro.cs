@@ -391,6 +391,32 @@ namespace MiriRa
         {
             workMacroStepDB[idx].mSecTime = Time;
         }
+
+        // Copies the reply that Form1 received
+        internal void PROTOCOL_RxPacketCopy(ref CalbeViaRxStruct RxMacroPacket)
+        {
+            RxMacroPacket = MainFrom.CalbeViaRxPacket;
+        }
+
+        /// <summary>
+        /// Returns the data of the first of the 20 items whose head is head, or -1 when no item
+        /// has it. A head of 0xFF ends the list.
+        /// </summary>
+        internal unsafe int PROTOCOL_RxPacketMacroHeaderSearch(byte head, CalbeViaRxStruct RxMacroPacket)
+        {
+            for (int i = 0; i < 20; i++)
+            {
+                if (RxMacroPacket.PacketItem.aItemHead[i] == G8KCmd.HEADER_HEADER_EOF)
+                {
+                    break;
+                }
+                if (RxMacroPacket.PacketItem.aItemHead[i] == head)
+                {
+                    return RxMacroPacket.PacketItem.aItemData[i];
+                }
+            }
+            return -1;
+        }
         //========================================
 
         //--------------------------------------------------
