@@ -536,6 +536,7 @@ namespace MiriRa
 			{
 				lines[i] += ",#EOF not found or Error";
 			}
+			this.textBox1.Text = string.Join("\r\n", lines);
 			MessageBox.Show("Macro Key Layer Error.");
 			return -1;
 		}

@@ -459,8 +459,6 @@ namespace MiriRa
                 MousePoint.X = e.Location.X + MacroStepKeyButton[Idx].Location.X;
                 MousePoint.Y = e.Location.Y + MacroStepKeyButton[Idx].Location.Y;
 
-                m.Show(this, MousePoint);
-
                 // inserts into the active step
                 //   the following steps are shifted back, and the target step is emptied
                 StepInsert.Click += (senders, es) =>
@@ -498,6 +496,10 @@ namespace MiriRa
 
                     MacroDbB2ScreenKeyboardView();
                 };
+
+                // Shown once both items have their handlers, since Show can return only after the
+                // chosen item's click has run.
+                m.Show(this, MousePoint);
             }
         }
 
@@ -542,8 +544,6 @@ namespace MiriRa
                 MousePoint.X = e.Location.X + MacroStepTimeButton[Idx].Location.X;
                 MousePoint.Y = e.Location.Y + MacroStepTimeButton[Idx].Location.Y;
 
-                m.Show(this, MousePoint);
-
                 // Inserted into the current step
                 //    the following times are shifted back, and the target step is cleared
                 StepInsert.Click += (senders, es) =>
@@ -575,6 +575,10 @@ namespace MiriRa
 
                     MacroDbB2ScreenKeyboardView();
                 };
+
+                // Shown once both items have their handlers, since Show can return only after the
+                // chosen item's click has run.
+                m.Show(this, MousePoint);
             }
         }
 
