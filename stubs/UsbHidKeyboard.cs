@@ -93,6 +93,13 @@ namespace MiriRa
                 rx[25 + count * 2] = (byte)(data >> 8);
                 count++;
             }
+            // A bank is answered as it is held: active while it has steps, play code, step count
+            void AddBank()
+            {
+                Add(G8KCmd.HEADER_MACRO_ACTIVE, bankStepMax[bank] > 0 ? 1 : 0);
+                Add(G8KCmd.HEADER_MACRO_REPLAY, bankReplay[bank]);
+                Add(G8KCmd.HEADER_MACRO_STEP_MAX, bankStepMax[bank]);
+            }
             // A step is answered as it is held, so a written step is echoed back
             void AddStep()
             {
@@ -117,9 +124,7 @@ namespace MiriRa
             }
             else if (cmd == G8KCmd.CMD_MACRO_KEY_GET && exe == G8KCmd.EXE_MACRO_BANK_INFO && bankOk)
             {
-                Add(G8KCmd.HEADER_MACRO_ACTIVE, bankStepMax[bank] > 0 ? 1 : 0);
-                Add(G8KCmd.HEADER_MACRO_REPLAY, bankReplay[bank]);
-                Add(G8KCmd.HEADER_MACRO_STEP_MAX, bankStepMax[bank]);
+                AddBank();
                 Add(G8KCmd.HEADER_MACRO_BANK_NO, bank);
             }
             else if (cmd == G8KCmd.CMD_MACRO_KEY_SET && exe == G8KCmd.EXE_MACRO_BANK_INFO && bankOk
@@ -128,9 +133,7 @@ namespace MiriRa
             {
                 bankStepMax[bank] = (ushort)Item(G8KCmd.HEADER_MACRO_STEP_MAX);
                 bankReplay[bank] = (ushort)Item(G8KCmd.HEADER_MACRO_REPLAY);
-                Add(G8KCmd.HEADER_MACRO_ACTIVE, bankStepMax[bank] > 0 ? 1 : 0);
-                Add(G8KCmd.HEADER_MACRO_REPLAY, bankReplay[bank]);
-                Add(G8KCmd.HEADER_MACRO_STEP_MAX, bankStepMax[bank]);
+                AddBank();
             }
             else if (cmd == G8KCmd.CMD_MACRO_KEY_SET && exe == G8KCmd.EXE_MACRO_STEP_DATA && stepOk
                      && Item(G8KCmd.HEADER_MACRO_HID) >= 0 && Item(G8KCmd.HEADER_MACRO_TIME) >= 0)
