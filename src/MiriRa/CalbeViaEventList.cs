@@ -23,8 +23,8 @@ namespace MiriRa
 
             KEYBOARD_K,
             KEYBOARD_L,
-            KEYBOARD_N,
             KEYBOARD_M,
+            KEYBOARD_N,
             KEYBOARD_O,
             KEYBOARD_P,
             KEYBOARD_Q,

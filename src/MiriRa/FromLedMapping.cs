@@ -229,8 +229,11 @@ namespace MiriRa
             }
 
             // The return code is ignored here, so a failed send leaves the grid showing the new
-            // colour.
+            // colour. The controls stay disabled while the column is sent, so no other click
+            // starts an exchange during the wait.
+            SetAllControlsEnabled(Controls, false);
             UserLedPatternColLineDnLoad(Posi);
+            SetAllControlsEnabled(Controls, true);
         }
         private void screenMatrixLed_MouseClick(object sender, EventArgs e)
         {
@@ -361,10 +364,14 @@ namespace MiriRa
                 }
             }
 
-            // The outcome of the flash write is not checked, so the OK message shows whenever all
-            // columns downloaded.
-            UserLedPatternFlashWrite();
-            MessageBox.Show("User Led Data Flash Write OK.");
+            if (UserLedPatternFlashWrite())
+            {
+                MessageBox.Show("User Led Data Flash Write OK.");
+            }
+            else
+            {
+                MessageBox.Show("User Led Data Flash Write Error !!!");
+            }
             SetAllControlsEnabled(Controls, true);
 
         }
@@ -426,12 +433,16 @@ namespace MiriRa
             textBox1.AppendText(Temp);
             return 0;
         }
-        private void UserLedPatternFlashWrite()
+        private bool UserLedPatternFlashWrite()
         {
-            if (MainFrom.UsbBootStatus == false) { return; }
+            if (MainFrom.UsbBootStatus == false) { return false; }
             // Exe 0x06 asks the keyboard to store the downloaded pattern in flash.
-            if (MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x06, 0, 0x00, 0x00) == false) { return; }
-            if (PROTOCOL_PacketResponseReady(ref CalbeViaRxKeyPacket) != 0) { return; }
+            if (MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x06, 0, 0x00, 0x00) == false) { return false; }
+            if (PROTOCOL_PacketResponseReady(ref CalbeViaRxKeyPacket) != 0) { return false; }
+            // The reply must echo message 0x34 and exe 0x06 and carry none of the error items.
+            if ((CalbeViaRxKeyPacket.Packet.MessageByte != 0x34) || (CalbeViaRxKeyPacket.Packet.ExeByte != 0x06)) { return false; }
+            if ((CalbeViaRxKeyPacket.PacketList.aItemHead0 == 0xFF) && (CalbeViaRxKeyPacket.PacketList.aItemData0 == 0xFFFF)) { return false; }
+            return CalbeViaRxKeyPacket.PacketList.aItemHead0 != 0x45;
         }
         private void UserLedPatternUpLoad()
         {
@@ -628,7 +639,7 @@ namespace MiriRa
                 string File_Type_Temp = "";
                 List<string> ErrorL = new List<string>();
 
-                using (FileStream fs = new FileStream(OpenSettingDlg.FileName, FileMode.Open))
+                using (FileStream fs = new FileStream(OpenSettingDlg.FileName, FileMode.Open, FileAccess.Read))
                 using (StreamReader srCPP = new StreamReader(fs, Encoding.UTF8, false))
                 {
                     string sOP = null;
@@ -759,8 +770,10 @@ namespace MiriRa
                                     else
                                     {
                                         // An out-of-range column ends the load at once without
-                                        // applying or reporting anything.
+                                        // applying anything, and the error is shown.
                                         ErrorL.Add(Index.ToString("D") + " Col Line Color Max Error");
+                                        textBox1.AppendText(string.Join(Environment.NewLine, ErrorL));
+                                        MessageBox.Show("Led Mapping Data Read Error");
                                         return;
                                     }
                                 }

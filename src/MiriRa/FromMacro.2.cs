@@ -181,12 +181,12 @@ namespace MiriRa
 			{
 				return;
 			}
-			// Any exception, including an OverflowException from a TIME value, ends the load
-			// silently and leaves the working steps unchanged.
+			// Any exception, such as an I/O error or a FORMAT_VER that is not a number, ends the
+			// load with a message and leaves the working steps unchanged.
 			try
 			{
 				textBox1.Text = "";
-				using (FileStream fileStream = new FileStream(openFileDialog.FileName, FileMode.Open))
+				using (FileStream fileStream = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read))
 				{
 					using (StreamReader streamReader = new StreamReader(fileStream, Encoding.UTF8, false))
 					{
@@ -214,7 +214,7 @@ namespace MiriRa
 			}
 			catch (Exception)
 			{
-				return;
+				MessageBox.Show("Macro File Read Error.");
 			}
 		}
 
@@ -404,6 +404,18 @@ namespace MiriRa
 						{
 							','
 						});
+						// DN, UP, TIME and PLAY need a third field, and DN, UP and TIME need a free
+						// step in the buffer.
+						if (fields.Length < 3 && fields[1] != "MAX")
+						{
+							lines[i] += ",Error:Value Not Found";
+							break;
+						}
+						if (stepIndex >= bufMacroStepDB.Length && fields[1] != "PLAY" && fields[1] != "MAX")
+						{
+							lines[i] += ",Error:Step Over";
+							break;
+						}
 						if (fields[1] == g8kKeyUpHeade)
 						{
 							ushort eventIndex = CalbeViaEventList.CalbeViaEventTable_EventNameSearch(fields[2]);
@@ -446,11 +458,11 @@ namespace MiriRa
 						}
 						else if (fields[1] == "TIME")
 						{
-							if (this.isNumeric(fields[2]))
+							// A value that is not a number or does not fit in a ushort is refused.
+							ushort mSecTime;
+							if (ushort.TryParse(fields[2], NumberStyles.Number, null, out mSecTime))
 							{
-								// The checked cast throws OverflowException for values that do not
-								// fit in a ushort, rather than wrapping.
-								bufMacroStepDB[stepIndex].mSecTime = checked((ushort)int.Parse(fields[2], NumberStyles.Number));
+								bufMacroStepDB[stepIndex].mSecTime = mSecTime;
 							}
 							else
 							{
@@ -459,8 +471,7 @@ namespace MiriRa
 							}
 							// Only TIME moves on to the next step, so each step must be a DN or UP
 							// line followed by its TIME line. A second DN or UP before TIME
-							// overwrites the first. The buffer must hold one entry per TIME line,
-							// because stepIndex is not bounded here.
+							// overwrites the first.
 							stepIndex++;
 						}
 						else if (fields[1] == "MAX")
@@ -471,9 +482,10 @@ namespace MiriRa
 						}
 						else if (fields[1] == "PLAY")
 						{
-							if (this.isNumeric(fields[2]))
+							int playValue;
+							if (int.TryParse(fields[2], NumberStyles.Number, null, out playValue))
 							{
-								playType = int.Parse(fields[2], NumberStyles.Number);
+								playType = playValue;
 							}
 							else
 							{

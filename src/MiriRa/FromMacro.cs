@@ -238,14 +238,6 @@ namespace MiriRa
         //--------------------------------------------------
         public Form1 MainFrom { get; set; }
 
-        public bool isNumeric(string str)
-        {
-            double d;
-            // Accepts whatever double.TryParse accepts under the current culture, including signs,
-            // exponents and thousands separators.
-            return double.TryParse(str, out d);
-        }
-
         public void UsbDelay(int ms)
         {
             DateTime time = DateTime.Now;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -80,6 +81,36 @@ namespace MiriRa.Tests
         }
 
         [Fact]
+        public void ASecondClickWhileAColumnIsSentIsNotTaken()
+        {
+            FromLedMapping led = OpenLed();
+            Ui.Find<TrackBar>(led, "trackBar_RColor2").Value = 5;
+            Ui.Click(led, "button_UserColor2");
+
+            // The second click comes while the first one waits for its reply
+            led.BeginInvoke((Action)(() => led.LedBacklightButton[5, 3].PerformClick()));
+            led.LedBacklightButton[4, 2].PerformClick();
+            Application.DoEvents();
+
+            Assert.Equal(5, KeyboardColumn(led, 4)[6]);
+            Assert.Equal(new CalbeViaUserLedStruct(), led.CalbeViaUserLedDB[5, 3]);
+            Assert.Equal(8, KeyboardColumn(led, 5)[9]);
+        }
+
+        [Fact]
+        public void FlashWriteThatFailsIsReportedAsAnError()
+        {
+            FromLedMapping led = OpenLed();
+            TextBox log = Ui.Find<TextBox>(led, "textBox1");
+            // The keyboard is lost once the last column is sent, before the flash write
+            log.TextChanged += (sender, e) => main.UsbBootStatus &= !log.Text.Contains("w020");
+
+            var messages = Ui.Answering(main, () => Ui.Click(led, "button_Pc2SubPage"));
+
+            Assert.Equal(new[] { "User Led Data Flash Write Error !!!" }, messages);
+        }
+
+        [Fact]
         public void ApplyThenLoadInAFreshManagerGivesTheSamePattern()
         {
             FromLedMapping led = OpenLed();
@@ -120,7 +151,12 @@ namespace MiriRa.Tests
             Assert.Equal(new[] { "User Led Mapping Data Save Complete." }, saved);
 
             FromLedMapping fresh = OpenLed();
-            var opened = Ui.Answering(main, () => Ui.Click(fresh, "button_FileRead"), DialogResult.Yes, path);
+            List<string> opened;
+            // Another program holds the file open for reading
+            using (File.Open(path, FileMode.Open, FileAccess.Read, FileShare.Read))
+            {
+                opened = Ui.Answering(main, () => Ui.Click(fresh, "button_FileRead"), DialogResult.Yes, path);
+            }
 
             Assert.Equal(new[] { "Led Mapping Data Read OK.\nDownload now ?", "User Led Data Flash Write OK." }, opened);
             AssertPattern(led, fresh);

@@ -89,6 +89,22 @@ namespace MiriRa.Tests
             Assert.Equal(text, MacroText(macro));
         }
 
+        [Theory]
+        [InlineData("-,TIME,250,mSec", "-,TIME,70000,mSec", ",Not Number String")]
+        [InlineData("-,PLAY,2", "-,PLAY", ",Error:Value Not Found")]
+        public void TimePastAUshortOrAMissingValueIsMarked(string line, string bad, string mark)
+        {
+            FromMacro macro = OpenMacro();
+            EditMacro(macro);
+            TextBox textBox = Ui.Find<TextBox>(macro, "textBox1");
+            textBox.Text = MacroText(macro).Replace(line, bad);
+
+            var messages = Ui.Answering(main, () => Ui.Click(macro, "button_ToBin"));
+
+            Assert.Equal(new[] { "Macro Key Layer Error." }, messages);
+            Assert.Contains(bad + mark, textBox.Text);
+        }
+
         [Fact]
         public void FileSaveThenFileOpenGivesTheSameMacro()
         {
