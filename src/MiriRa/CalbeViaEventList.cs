@@ -299,7 +299,7 @@ namespace MiriRa
                     break;
                 }
             }
-            return (ushort)0xFFFF;
+            return 0xFFFF;
         }
 
         /// <summary>
@@ -328,7 +328,7 @@ namespace MiriRa
                     break;
                 }
             }
-            return (ushort)0xFFFF;
+            return 0xFFFF;
         }
 
         /// <summary>
@@ -355,7 +355,7 @@ namespace MiriRa
                     break;
                 }
             }
-            return (ushort)0xFFFF;
+            return 0xFFFF;
         }
     }
 }

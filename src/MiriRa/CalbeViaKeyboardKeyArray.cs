@@ -163,7 +163,7 @@ namespace MiriRa
                     break;
                 }
             }
-            return (ushort)0xFFFF;
+            return 0xFFFF;
         }
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace MiriRa
                     break;
                 }
             }
-            return (ushort)0xFFFF;
+            return 0xFFFF;
         }
 
         /// <summary>

@@ -80,7 +80,7 @@ namespace MiriRa
             this.UsbChNo = (ushort)(ChNo & 0x1);//Channel 0 or 1
             // ModifierPushPull is set from modifier.eventKey at construction; if Modifier is
             // replaced later, this field is not updated and the two can disagree.
-            this.ModifierPushPull = (ushort)(modifier.eventKey);
+            this.ModifierPushPull = modifier.eventKey;
         }
     }
 

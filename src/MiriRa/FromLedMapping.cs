@@ -386,37 +386,37 @@ namespace MiriRa
             int retVal;
 
             if (MainFrom.UsbBootStatus == false) { return 1; }
-            if (MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 0, 0x43, (ushort)Index) == false) { return 1; }
+            if (MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 0, G8KCmd.HEADER_USER_LED_COL_NO, (ushort)Index) == false) { return 1; }
             // Only the first item's build result is checked. The other items are built without a
             // check.
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 1, 0x00, (ushort)CalbeViaUserLedDB[Index, 0].R);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 2, 0x00, (ushort)CalbeViaUserLedDB[Index, 0].G);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 3, 0x00, (ushort)CalbeViaUserLedDB[Index, 0].B);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 4, 0x00, (ushort)CalbeViaUserLedDB[Index, 1].R);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 5, 0x00, (ushort)CalbeViaUserLedDB[Index, 1].G);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 6, 0x00, (ushort)CalbeViaUserLedDB[Index, 1].B);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 7, 0x00, (ushort)CalbeViaUserLedDB[Index, 2].R);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 8, 0x00, (ushort)CalbeViaUserLedDB[Index, 2].G);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 9, 0x00, (ushort)CalbeViaUserLedDB[Index, 2].B);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 10, 0x00, (ushort)CalbeViaUserLedDB[Index, 3].R);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 11, 0x00, (ushort)CalbeViaUserLedDB[Index, 3].G);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 12, 0x00, (ushort)CalbeViaUserLedDB[Index, 3].B);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 13, 0x00, (ushort)CalbeViaUserLedDB[Index, 4].R);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 14, 0x00, (ushort)CalbeViaUserLedDB[Index, 4].G);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 15, 0x00, (ushort)CalbeViaUserLedDB[Index, 4].B);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 16, 0x00, (ushort)CalbeViaUserLedDB[Index, 5].R);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 17, 0x00, (ushort)CalbeViaUserLedDB[Index, 5].G);
-            MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x03, 18, 0x00, (ushort)CalbeViaUserLedDB[Index, 5].B);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 1, 0x00, CalbeViaUserLedDB[Index, 0].R);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 2, 0x00, CalbeViaUserLedDB[Index, 0].G);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 3, 0x00, CalbeViaUserLedDB[Index, 0].B);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 4, 0x00, CalbeViaUserLedDB[Index, 1].R);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 5, 0x00, CalbeViaUserLedDB[Index, 1].G);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 6, 0x00, CalbeViaUserLedDB[Index, 1].B);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 7, 0x00, CalbeViaUserLedDB[Index, 2].R);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 8, 0x00, CalbeViaUserLedDB[Index, 2].G);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 9, 0x00, CalbeViaUserLedDB[Index, 2].B);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 10, 0x00, CalbeViaUserLedDB[Index, 3].R);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 11, 0x00, CalbeViaUserLedDB[Index, 3].G);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 12, 0x00, CalbeViaUserLedDB[Index, 3].B);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 13, 0x00, CalbeViaUserLedDB[Index, 4].R);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 14, 0x00, CalbeViaUserLedDB[Index, 4].G);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 15, 0x00, CalbeViaUserLedDB[Index, 4].B);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 16, 0x00, CalbeViaUserLedDB[Index, 5].R);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 17, 0x00, CalbeViaUserLedDB[Index, 5].G);
+            MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_LINE_COLOR, 18, 0x00, CalbeViaUserLedDB[Index, 5].B);
 
             retVal = PROTOCOL_PacketResponseReady(ref CalbeViaRxKeyPacket);
             if (retVal != 0) {  return retVal; }
 
             // The reply must echo message 0x34 and exe 0x03.
-            if ((CalbeViaRxKeyPacket.Packet.MessageByte != 0x34) || (CalbeViaRxKeyPacket.Packet.ExeByte != 0x03)) { return 6; }
+            if ((CalbeViaRxKeyPacket.Packet.MessageByte != G8KCmd.CMD_USER_LED_SET) || (CalbeViaRxKeyPacket.Packet.ExeByte != G8KCmd.EXE_USER_LED_LINE_COLOR)) { return 6; }
             // Head 0xFF together with data 0xFFFF is reported as 4. Head 0x45 alone is reported as
             // 5.
-            if ((CalbeViaRxKeyPacket.PacketList.aItemHead0 == 0xFF) && (CalbeViaRxKeyPacket.PacketList.aItemData0 == 0xFFFF)) { return 4; }
-            else if (CalbeViaRxKeyPacket.PacketList.aItemHead0 == 0x45) { return 5; }
+            if ((CalbeViaRxKeyPacket.PacketList.aItemHead0 == G8KCmd.HEADER_HEADER_EOF) && (CalbeViaRxKeyPacket.PacketList.aItemData0 == 0xFFFF)) { return 4; }
+            else if (CalbeViaRxKeyPacket.PacketList.aItemHead0 == G8KCmd.HEADER_USER_LED_ERROR) { return 5; }
 
             string Temp = "";
 
@@ -437,18 +437,18 @@ namespace MiriRa
         {
             if (MainFrom.UsbBootStatus == false) { return false; }
             // Exe 0x06 asks the keyboard to store the downloaded pattern in flash.
-            if (MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x06, 0, 0x00, 0x00) == false) { return false; }
+            if (MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_SAVE, 0, 0x00, 0x00) == false) { return false; }
             if (PROTOCOL_PacketResponseReady(ref CalbeViaRxKeyPacket) != 0) { return false; }
             // The reply must echo message 0x34 and exe 0x06 and carry none of the error items.
-            if ((CalbeViaRxKeyPacket.Packet.MessageByte != 0x34) || (CalbeViaRxKeyPacket.Packet.ExeByte != 0x06)) { return false; }
-            if ((CalbeViaRxKeyPacket.PacketList.aItemHead0 == 0xFF) && (CalbeViaRxKeyPacket.PacketList.aItemData0 == 0xFFFF)) { return false; }
-            return CalbeViaRxKeyPacket.PacketList.aItemHead0 != 0x45;
+            if ((CalbeViaRxKeyPacket.Packet.MessageByte != G8KCmd.CMD_USER_LED_SET) || (CalbeViaRxKeyPacket.Packet.ExeByte != G8KCmd.EXE_USER_LED_SAVE)) { return false; }
+            if ((CalbeViaRxKeyPacket.PacketList.aItemHead0 == G8KCmd.HEADER_HEADER_EOF) && (CalbeViaRxKeyPacket.PacketList.aItemData0 == 0xFFFF)) { return false; }
+            return CalbeViaRxKeyPacket.PacketList.aItemHead0 != G8KCmd.HEADER_USER_LED_ERROR;
         }
         private void UserLedPatternUpLoad()
         {
             if (MainFrom.UsbBootStatus == false) { return; }
             // Exe 0x04 with item 0 zero. The reply is only waited for, not read here.
-            if (MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x04, 0, 0x00, 0x00) == false) { return; }
+            if (MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_UPDATE, 0, 0x00, 0x00) == false) { return; }
             if (PROTOCOL_PacketResponseReady(ref CalbeViaRxKeyPacket) != 0) { return; }
         }
         //Led AllUpLoad
@@ -483,14 +483,14 @@ namespace MiriRa
             int retVal, Line;
 
             if (MainFrom.UsbBootStatus == false) { return 1; }
-            if (MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x33, 0x03, 0, 0x43, (ushort)Index) == false) { return 1; }
+            if (MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_GET, G8KCmd.EXE_USER_LED_LINE_COLOR, 0, G8KCmd.HEADER_USER_LED_COL_NO, (ushort)Index) == false) { return 1; }
 
             retVal = PROTOCOL_PacketResponseReady(ref CalbeViaRxKeyPacket);
             if (retVal != 0) { return retVal; }
 
-            if ((CalbeViaRxKeyPacket.Packet.MessageByte != 0x33) || (CalbeViaRxKeyPacket.Packet.ExeByte != 0x03)) { return 6; }
-            if ((CalbeViaRxKeyPacket.PacketList.aItemHead0 == 0xFF) && (CalbeViaRxKeyPacket.PacketList.aItemData0 == 0xFFFF)) { return 4; }
-            else if (CalbeViaRxKeyPacket.PacketList.aItemHead0 == 0x45) { return 5; }
+            if ((CalbeViaRxKeyPacket.Packet.MessageByte != G8KCmd.CMD_USER_LED_GET) || (CalbeViaRxKeyPacket.Packet.ExeByte != G8KCmd.EXE_USER_LED_LINE_COLOR)) { return 6; }
+            if ((CalbeViaRxKeyPacket.PacketList.aItemHead0 == G8KCmd.HEADER_HEADER_EOF) && (CalbeViaRxKeyPacket.PacketList.aItemData0 == 0xFFFF)) { return 4; }
+            else if (CalbeViaRxKeyPacket.PacketList.aItemHead0 == G8KCmd.HEADER_USER_LED_ERROR) { return 5; }
 
             string Temp = "r" + Index.ToString("D3");
             for (Line = 0; Line < 6; Line++)
@@ -515,10 +515,10 @@ namespace MiriRa
         private void UserLedDefault_btn_Click(object sender, EventArgs e)
         {
             if (MainFrom.UsbBootStatus == false) { return; }
-            if (MainFrom.PROTOCOL_CalbeViaTxItemBuild(0x34, 0x01, 0, 0x00, 0x00) == false) { return; }
+            if (MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_USER_LED_SET, G8KCmd.EXE_USER_LED_DEFAULT_LOAD, 0, 0x00, 0x00) == false) { return; }
             if (PROTOCOL_PacketResponseReady(ref CalbeViaRxKeyPacket) != 0) { return; }
 
-            if ((CalbeViaRxKeyPacket.Packet.MessageByte == 0x34) && (CalbeViaRxKeyPacket.Packet.ExeByte == 0x01))
+            if ((CalbeViaRxKeyPacket.Packet.MessageByte == G8KCmd.CMD_USER_LED_SET) && (CalbeViaRxKeyPacket.Packet.ExeByte == G8KCmd.EXE_USER_LED_DEFAULT_LOAD))
             {
                 UserLedPatternUpLoad_btn_Click(sender, e);
             }
@@ -640,12 +640,12 @@ namespace MiriRa
                 List<string> ErrorL = new List<string>();
 
                 using (FileStream fs = new FileStream(OpenSettingDlg.FileName, FileMode.Open, FileAccess.Read))
-                using (StreamReader srCPP = new StreamReader(fs, Encoding.UTF8, false))
+                using (StreamReader streamReader = new StreamReader(fs, Encoding.UTF8, false))
                 {
-                    string sOP = null;
-                    string[] LL = null;
+                    string section = null;
+                    string[] fields = null;
 
-                    while ((readLine = srCPP.ReadLine()) != null)
+                    while ((readLine = streamReader.ReadLine()) != null)
                     {
                         // Counts every physical line, including blank ones, so error messages give
                         // the file's own line number.
@@ -656,11 +656,11 @@ namespace MiriRa
                         // data row, anything else is a header field.
                         if (readLine.Substring(0, 1).Equals("#"))    //Message
                         {
-                            LL = readLine.Split(',');
+                            fields = readLine.Split(',');
 
                             // Applies the staged pattern even when ErrorL holds errors. Only the
                             // offer to download now depends on ErrorL being empty.
-                            if (LL[1] == CalbeViaEvent.EOF.eventName)
+                            if (fields[1] == CalbeViaEvent.EOF.eventName)
                             {
                                 textBox1.AppendText(string.Join(Environment.NewLine, ErrorL));
 
@@ -698,9 +698,9 @@ namespace MiriRa
                                 }
                                 return;
                             }
-                            else if (LL[1] == "START")
+                            else if (fields[1] == "START")
                             {
-                                sOP = LL[1];
+                                section = fields[1];
                                 // The Title line must come before START with the expected text,
                                 // otherwise loading stops.
                                 if (File_Title_Temp != g8kFileTitle)
@@ -710,7 +710,7 @@ namespace MiriRa
                                 }
                                 continue;
                             }
-                            else if (LL[1] == g8kLed_Col)
+                            else if (fields[1] == g8kLed_Col)
                             {
                                 continue;
                             }
@@ -728,11 +728,11 @@ namespace MiriRa
                             {
                                 if (File_Type_Temp == "BIN")
                                 {
-                                    LL = readLine.Split(',');
+                                    fields = readLine.Split(',');
 
                                     // A row needs at least 20 fields: the marker, the column and
                                     // 18 colours. Extra fields are ignored.
-                                    if (LL.Length <= 19)
+                                    if (fields.Length <= 19)
                                     {
                                         ErrorL.Add(Index.ToString("D") + " Col Line Color Item Error");
                                         continue;
@@ -740,32 +740,32 @@ namespace MiriRa
                                     // A non-numeric column throws and is reported through the
                                     // catch with the line number. A repeated column overwrites the
                                     // earlier row.
-                                    Posi = (ushort)int.Parse(LL[1], System.Globalization.NumberStyles.Number);
+                                    Posi = (ushort)int.Parse(fields[1], System.Globalization.NumberStyles.Number);
                                     if ((Posi >= 0) && (Posi < 21))   // Matrix 21 수.
                                     {
-                                        m_LedPatternData[Posi, 0].R = (ushort)int.Parse(LL[2], System.Globalization.NumberStyles.HexNumber);
-                                        m_LedPatternData[Posi, 0].G = (ushort)int.Parse(LL[3], System.Globalization.NumberStyles.HexNumber);
-                                        m_LedPatternData[Posi, 0].B = (ushort)int.Parse(LL[4], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 0].R = (ushort)int.Parse(fields[2], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 0].G = (ushort)int.Parse(fields[3], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 0].B = (ushort)int.Parse(fields[4], System.Globalization.NumberStyles.HexNumber);
 
-                                        m_LedPatternData[Posi, 1].R = (ushort)int.Parse(LL[5], System.Globalization.NumberStyles.HexNumber);
-                                        m_LedPatternData[Posi, 1].G = (ushort)int.Parse(LL[6], System.Globalization.NumberStyles.HexNumber);
-                                        m_LedPatternData[Posi, 1].B = (ushort)int.Parse(LL[7], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 1].R = (ushort)int.Parse(fields[5], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 1].G = (ushort)int.Parse(fields[6], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 1].B = (ushort)int.Parse(fields[7], System.Globalization.NumberStyles.HexNumber);
 
-                                        m_LedPatternData[Posi, 2].R = (ushort)int.Parse(LL[8], System.Globalization.NumberStyles.HexNumber);
-                                        m_LedPatternData[Posi, 2].G = (ushort)int.Parse(LL[9], System.Globalization.NumberStyles.HexNumber);
-                                        m_LedPatternData[Posi, 2].B = (ushort)int.Parse(LL[10], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 2].R = (ushort)int.Parse(fields[8], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 2].G = (ushort)int.Parse(fields[9], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 2].B = (ushort)int.Parse(fields[10], System.Globalization.NumberStyles.HexNumber);
 
-                                        m_LedPatternData[Posi, 3].R = (ushort)int.Parse(LL[11], System.Globalization.NumberStyles.HexNumber);
-                                        m_LedPatternData[Posi, 3].G = (ushort)int.Parse(LL[12], System.Globalization.NumberStyles.HexNumber);
-                                        m_LedPatternData[Posi, 3].B = (ushort)int.Parse(LL[13], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 3].R = (ushort)int.Parse(fields[11], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 3].G = (ushort)int.Parse(fields[12], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 3].B = (ushort)int.Parse(fields[13], System.Globalization.NumberStyles.HexNumber);
 
-                                        m_LedPatternData[Posi, 4].R = (ushort)int.Parse(LL[14], System.Globalization.NumberStyles.HexNumber);
-                                        m_LedPatternData[Posi, 4].G = (ushort)int.Parse(LL[15], System.Globalization.NumberStyles.HexNumber);
-                                        m_LedPatternData[Posi, 4].B = (ushort)int.Parse(LL[16], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 4].R = (ushort)int.Parse(fields[14], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 4].G = (ushort)int.Parse(fields[15], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 4].B = (ushort)int.Parse(fields[16], System.Globalization.NumberStyles.HexNumber);
 
-                                        m_LedPatternData[Posi, 5].R = (ushort)int.Parse(LL[17], System.Globalization.NumberStyles.HexNumber);
-                                        m_LedPatternData[Posi, 5].G = (ushort)int.Parse(LL[18], System.Globalization.NumberStyles.HexNumber);
-                                        m_LedPatternData[Posi, 5].B = (ushort)int.Parse(LL[19], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 5].R = (ushort)int.Parse(fields[17], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 5].G = (ushort)int.Parse(fields[18], System.Globalization.NumberStyles.HexNumber);
+                                        m_LedPatternData[Posi, 5].B = (ushort)int.Parse(fields[19], System.Globalization.NumberStyles.HexNumber);
                                     }
                                     else
                                     {
@@ -783,46 +783,46 @@ namespace MiriRa
                         {
                             // A header-style line after START is recorded as an error but still
                             // parsed.
-                            if (sOP == "START")
+                            if (section == "START")
                             {
                                 ErrorL.Add("START Error");
                             }
 
-                            LL = readLine.Split(',');
+                            fields = readLine.Split(',');
 
-                            if (LL[0] == g8kTitle)
+                            if (fields[0] == g8kTitle)
                             {
-                                if (LL[1] != g8kFileTitle)
+                                if (fields[1] != g8kFileTitle)
                                 {
-                                    MessageBox.Show("Led Mapping Data File Title Name Error\r" + "\r" + "Error String: " + LL[1]);
+                                    MessageBox.Show("Led Mapping Data File Title Name Error\r" + "\r" + "Error String: " + fields[1]);
                                     return;
                                 }
                                 else
                                 {
-                                    File_Title_Temp = LL[1];
+                                    File_Title_Temp = fields[1];
                                 }
                             }
-                            else if (LL[0] == g8kFwVer)
+                            else if (fields[0] == g8kFwVer)
                             {
                                 continue;
                             }
-                            else if (LL[0] == g8kFormatVer)
+                            else if (fields[0] == g8kFormatVer)
                             {
                                 // The format version is parsed, so a non-numeric value throws, but
                                 // the number is not compared.
-                                int iDriverVER = int.Parse(LL[1], System.Globalization.NumberStyles.Number);
+                                int formatVer = int.Parse(fields[1], System.Globalization.NumberStyles.Number);
                             }
-                            else if (LL[0] == g8kDeviceName)
+                            else if (fields[0] == g8kDeviceName)
                             {
                                 continue;
                             }
-                            else if (LL[0] == g8kDriverType)
+                            else if (fields[0] == g8kDriverType)
                             {
                                 continue;
                             }
-                            else if (LL[0] == g8kFileType)
+                            else if (fields[0] == g8kFileType)
                             {
-                                File_Type_Temp = LL[1];
+                                File_Type_Temp = fields[1];
                             }
                         }
                     }

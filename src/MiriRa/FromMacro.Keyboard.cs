@@ -15,17 +15,17 @@ namespace MiriRa
 		{
 			int step;
 			CalbeViaRxStruct response = default(CalbeViaRxStruct);
-			for (step = 0; step < MacroStepDbMax; step = checked(step + 1))
+			for (step = 0; step < MacroStepDbMax; step++)
 			{
-				if (!MainFrom.UsbBootStatus || !MainFrom.PROTOCOL_CalbeViaTxItemBuild(42, 2, 0u, 66, Macro_BankNo))
+				if (!MainFrom.UsbBootStatus || !MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_MACRO_KEY_SET, G8KCmd.EXE_MACRO_STEP_DATA, 0u, G8KCmd.HEADER_MACRO_BANK_NO, Macro_BankNo))
 				{
 					return "Error : Usb Not Ready";
 				}
-				MainFrom.PROTOCOL_CalbeViaTxItemBuild(42, 2, 1u, 83, checked((ushort)step));
+				MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_MACRO_KEY_SET, G8KCmd.EXE_MACRO_STEP_DATA, 1u, G8KCmd.HEADER_MACRO_STEP_NO, (ushort)step);
 				// HID value is the low byte of eventKey ORed with PushPull. The check below
 				// rebuilds the same expression, so both must change together.
-				MainFrom.PROTOCOL_CalbeViaTxItemBuild(42, 2, 2u, 72, checked((ushort)(workMacroStepDB[step].Key.eventKey & 0xFF | workMacroStepDB[step].PushPull)));
-				MainFrom.PROTOCOL_CalbeViaTxItemBuild(42, 2, 3u, 84, workMacroStepDB[step].mSecTime);
+				MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_MACRO_KEY_SET, G8KCmd.EXE_MACRO_STEP_DATA, 2u, G8KCmd.HEADER_MACRO_HID, (ushort)(workMacroStepDB[step].Key.eventKey & 0xFF | workMacroStepDB[step].PushPull));
+				MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_MACRO_KEY_SET, G8KCmd.EXE_MACRO_STEP_DATA, 3u, G8KCmd.HEADER_MACRO_TIME, workMacroStepDB[step].mSecTime);
 				int readyResult = PROTOCOL_PacketResponseReady(ref response);
 				if (readyResult == 2)
 				{
@@ -37,44 +37,42 @@ namespace MiriRa
 				}
 				// Replies with any other message or exe byte skip all checks, and the loop moves
 				// on to the next step.
-				if (response.Packet.MessageByte == 42 && response.Packet.ExeByte == 2)
+				if (response.Packet.MessageByte == G8KCmd.CMD_MACRO_KEY_SET && response.Packet.ExeByte == G8KCmd.EXE_MACRO_STEP_DATA)
 				{
-					if (response.PacketItem.aItemHead[0] == byte.MaxValue && response.PacketItem.aItemData[0] == 65535)
+					if (response.PacketItem.aItemHead[0] == G8KCmd.HEADER_HEADER_EOF && response.PacketItem.aItemData[0] == 0xFFFF)
 					{
 						return "Error : Device Not Response";
 					}
-					// Header 69 returning 0 counts as an error. For the other headers, -1 means
+					// The error header returning 0 counts as an error. For the other headers, -1 means
 					// the header is absent.
-					if (PROTOCOL_RxPacketMacroHeaderSearch(69, response) == 0)
+					if (PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_ERROR, response) == 0)
 					{
 						return "Error : Head Error Found";
 					}
-					int headerValue = PROTOCOL_RxPacketMacroHeaderSearch(66, response);
+					int headerValue = PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_BANK_NO, response);
 					if (headerValue == -1)
 					{
 						return "Error : Head Bank Number";
 					}
-					// The checked cast throws OverflowException for any value outside 0..65535
-					// other than -1.
-					ushort loadedBankNo = checked((ushort)headerValue);
-					headerValue = PROTOCOL_RxPacketMacroHeaderSearch(83, response);
+					ushort loadedBankNo = (ushort)headerValue;
+					headerValue = PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_STEP_NO, response);
 					if (headerValue == -1)
 					{
 						return "Error : Head Step Number";
 					}
-					ushort loadedStepNo = checked((ushort)headerValue);
-					headerValue = PROTOCOL_RxPacketMacroHeaderSearch(72, response);
+					ushort loadedStepNo = (ushort)headerValue;
+					headerValue = PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_HID, response);
 					if (headerValue == -1)
 					{
 						return "Error : Head HID Data";
 					}
-					ushort loadedHidData = checked((ushort)headerValue);
-					headerValue = PROTOCOL_RxPacketMacroHeaderSearch(84, response);
+					ushort loadedHidData = (ushort)headerValue;
+					headerValue = PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_TIME, response);
 					if (headerValue == -1)
 					{
 						return "Error : Head Time Delay";
 					}
-					ushort loadedTimeDelay = checked((ushort)headerValue);
+					ushort loadedTimeDelay = (ushort)headerValue;
 					if (loadedBankNo != Macro_BankNo)
 					{
 						return "Error : Load Bank Number Mismatch";
@@ -83,7 +81,7 @@ namespace MiriRa
 					{
 						return "Error : Load Step Number Mismatch";
 					}
-					if (loadedHidData != checked((ushort)(workMacroStepDB[step].Key.eventKey & 0xFF | workMacroStepDB[step].PushPull)))
+					if (loadedHidData != (ushort)(workMacroStepDB[step].Key.eventKey & 0xFF | workMacroStepDB[step].PushPull))
 					{
 						return "Error : Load Key  Data   Mismatch";
 					}
@@ -95,22 +93,22 @@ namespace MiriRa
 			}
 			// Item 0 carrying the bank is built last here, after the step count and play type.
 			// Only its build result is checked before the reply is awaited.
-			MainFrom.PROTOCOL_CalbeViaTxItemBuild(42, 1, 1u, 77, checked((ushort)MacroStepDbMax));
+			MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_MACRO_KEY_SET, G8KCmd.EXE_MACRO_BANK_INFO, 1u, G8KCmd.HEADER_MACRO_STEP_MAX, (ushort)MacroStepDbMax);
 			// Play type 0, 1 and 2 each map to one code. Any other value sends the same code as
 			// type 0. The reverse mapping below must match this one.
 			if (MacroPlayType == 2)
 			{
-				MainFrom.PROTOCOL_CalbeViaTxItemBuild(42, 1, 2u, 80, 21930);
+				MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_MACRO_KEY_SET, G8KCmd.EXE_MACRO_BANK_INFO, 2u, G8KCmd.HEADER_MACRO_REPLAY, G8KConst.MACOR_KEY_LOOP_REPEAT_SAVE);
 			}
 			else if (MacroPlayType == 1)
 			{
-				MainFrom.PROTOCOL_CalbeViaTxItemBuild(42, 1, 2u, 80, 43605);
+				MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_MACRO_KEY_SET, G8KCmd.EXE_MACRO_BANK_INFO, 2u, G8KCmd.HEADER_MACRO_REPLAY, G8KConst.MACOR_KEY_PUSH_REPEAT_SAVE);
 			}
 			else
 			{
-				MainFrom.PROTOCOL_CalbeViaTxItemBuild(42, 1, 2u, 80, 1);
+				MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_MACRO_KEY_SET, G8KCmd.EXE_MACRO_BANK_INFO, 2u, G8KCmd.HEADER_MACRO_REPLAY, G8KConst.MACOR_KEY_1TIME_PLAY_SAVE);
 			}
-			if (!MainFrom.UsbBootStatus || !MainFrom.PROTOCOL_CalbeViaTxItemBuild(42, 1, 0u, 66, Macro_BankNo))
+			if (!MainFrom.UsbBootStatus || !MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_MACRO_KEY_SET, G8KCmd.EXE_MACRO_BANK_INFO, 0u, G8KCmd.HEADER_MACRO_BANK_NO, Macro_BankNo))
 			{
 				return "Error : Usb Not Ready";
 			}
@@ -123,7 +121,7 @@ namespace MiriRa
 			{
 				return "Error : Usb Rx False";
 			}
-			result = PROTOCOL_RxPacketMacroHeaderSearch(65, response);
+			result = PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_ACTIVE, response);
 			if (result == -1)
 			{
 				return "Error : Head Active Not Found";
@@ -133,22 +131,22 @@ namespace MiriRa
 			{
 				return "Error : Bank Not Active";
 			}
-			result = PROTOCOL_RxPacketMacroHeaderSearch(80, response);
-			if (result == 21930)
+			result = PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_REPLAY, response);
+			if (result == G8KConst.MACOR_KEY_LOOP_REPEAT_SAVE)
 			{
 				if (MacroPlayType != 2)
 				{
 					return "Error : Load Play Type   Mismatch";
 				}
 			}
-			else if (result == 43605)
+			else if (result == G8KConst.MACOR_KEY_PUSH_REPEAT_SAVE)
 			{
 				if (MacroPlayType != 1)
 				{
 					return "Error : Load Play Type   Mismatch";
 				}
 			}
-			else if (result == 1)
+			else if (result == G8KConst.MACOR_KEY_1TIME_PLAY_SAVE)
 			{
 				if (MacroPlayType != 0)
 				{
@@ -159,7 +157,7 @@ namespace MiriRa
 			{
 				return "Error : Play Type Value Data";
 			}
-			result = PROTOCOL_RxPacketMacroHeaderSearch(77, response);
+			result = PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_STEP_MAX, response);
 			if (result == -1)
 			{
 				return "Error : Head Step Max";
@@ -178,7 +176,7 @@ namespace MiriRa
 		internal int PROTOCOL_MacroBankFlashUpdate()
 		{
 			CalbeViaRxStruct response = default(CalbeViaRxStruct);
-			if (!MainFrom.UsbBootStatus || !MainFrom.PROTOCOL_CalbeViaTxItemBuild(42, 3, 0u, 0, 0))
+			if (!MainFrom.UsbBootStatus || !MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_MACRO_KEY_SET, G8KCmd.EXE_MACRO_SAVE, 0u, 0, 0))
 			{
 				return 1;
 			}
@@ -207,8 +205,8 @@ namespace MiriRa
 		private void button_Keyboard2Pc_Macro_Click(object sender, EventArgs e)
 		{
 			CalbeViaMacroStep[] loadedSteps = new CalbeViaMacroStep[120];
-			ushort loadedBankNo = 0;
-			ushort PlayType = 0;
+			ushort loadedStepMax = 0;
+			ushort playType = 0;
 			ushort bankNo = 0;
 			SetAllControlsEnabled(Controls, enabled: false);
 			// The channel shown in the UI is 1-based, so 0 and 1 both select bank 0.
@@ -220,11 +218,11 @@ namespace MiriRa
 			{
 				bankNo = (ushort)(numericUpDown_ReadChNo.Value - 1m);
 			}
-			string result = PROTOCOL_KeyboarMacroLoad(bankNo, ref loadedBankNo, ref PlayType, loadedSteps);
+			string result = PROTOCOL_KeyboarMacroLoad(bankNo, ref loadedStepMax, ref playType, loadedSteps);
 			if (result == null)
 			{
 				List<string> lines = new List<string>();
-				MacroPlayType = PlayType;
+				MacroPlayType = playType;
 				WorkKeyboardMacroDBCopy(loadedSteps);
 				MacroDB2Text(lines);
 				MacroDbB2ScreenKeyboardView();

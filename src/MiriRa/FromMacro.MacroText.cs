@@ -129,7 +129,7 @@ namespace MiriRa
 		/// </summary>
 		internal void WorkKeyboardMacroDBClear(CalbeViaMacroStep[] buffArray)
 		{
-			for (int i = 0; i < 120; i += 1)
+			for (int i = 0; i < 120; i++)
 			{
 				buffArray[i].Key = CalbeViaEvent.NULL;
 				buffArray[i].PushPull = 0;
@@ -142,7 +142,7 @@ namespace MiriRa
 		/// </summary>
 		internal void WorkKeyboardMacroDBCopy(CalbeViaMacroStep[] MacroDbSource)
 		{
-			for (int i = 0; i < 120; i += 1)
+			for (int i = 0; i < 120; i++)
 			{
 				workMacroStepDB[i].Key = MacroDbSource[i].Key;
 				workMacroStepDB[i].PushPull = MacroDbSource[i].PushPull;
@@ -245,17 +245,10 @@ namespace MiriRa
 			buff.Add(line);
 			if (Form1.CalbeVia_Info_SwVer_MAJOR != 0U)
 			{
-				line = string.Concat(new string[]
-				{
-					"FW_VER,",
-					Form1.CalbeVia_Info_SwVer_MAJOR.ToString("D02"),
-					".",
-					Form1.CalbeVia_Info_SwVer_MINOR.ToString("D02"),
-					".",
-					Form1.CalbeVia_Info_SwVer_Modify.ToString("D02"),
-					".",
-					Form1.CalbeVia_Info_SwVerType.ToString("D02")
-				});
+				line = "FW_VER," + Form1.CalbeVia_Info_SwVer_MAJOR.ToString("D02") + "."
+					+ Form1.CalbeVia_Info_SwVer_MINOR.ToString("D02") + "."
+					+ Form1.CalbeVia_Info_SwVer_Modify.ToString("D02") + "."
+					+ Form1.CalbeVia_Info_SwVerType.ToString("D02");
 			}
 			else
 			{
@@ -272,7 +265,7 @@ namespace MiriRa
 			{
 				line = "#,START";
 				buff.Add(line);
-				for (int i = 0; i < 100; i += 1)
+				for (int i = 0; i < 100; i++)
 				{
 					// A step with a NULL key and zero time ends the list. Steps after such a gap
 					// are neither written nor counted in MAX, and only the first 100 of the 120
@@ -282,9 +275,9 @@ namespace MiriRa
 						break;
 					}
 					this.MacroStepDbMax++;
-					// Only the 32768 bit decides DN or UP. A value of 2048 alone, an upper-range
+					// Only the 0x8000 bit decides DN or UP. A value of 0x0800 alone, an upper-range
 					// key released, still writes UP.
-					if ((this.workMacroStepDB[i].PushPull & 34816) == 32768 || (this.workMacroStepDB[i].PushPull & 34816) == 34816)
+					if ((this.workMacroStepDB[i].PushPull & 0x8800) == 0x8000 || (this.workMacroStepDB[i].PushPull & 0x8800) == 0x8800)
 					{
 						line = "-,DN," + this.workMacroStepDB[i].Key.eventName;
 					}
@@ -306,7 +299,7 @@ namespace MiriRa
 			line = "//,KEY LIST";
 			buff.Add(line);
 			this.textBox1.Text = "";
-			for (int j = 0; j < buff.Count; j += 1)
+			for (int j = 0; j < buff.Count; j++)
 			{
 				this.textBox1.AppendText(buff[j]);
 				this.textBox1.AppendText("\r\n");
@@ -328,13 +321,10 @@ namespace MiriRa
 			string section = null;
 			string[] fields = null;
 			string fileTitle = "";
-			string[] lines = this.textBox1.Text.Split(new char[]
-			{
-				'\n'
-			});
+			string[] lines = this.textBox1.Text.Split('\n');
 			int lineCount = lines.Length;
 			int i;
-			for (i = 0; i < lineCount; i += 1)
+			for (i = 0; i < lineCount; i++)
 			{
 				line = lines[i];
 				if (!string.IsNullOrEmpty(line))
@@ -350,10 +340,7 @@ namespace MiriRa
 					// Removing ",OK" lets text that an earlier pass already annotated be parsed
 					// again.
 					line = line.Replace(",OK", string.Empty);
-					fields = line.Split(new char[]
-					{
-						','
-					});
+					fields = line.Split(',');
 					// A non-empty line with no comma stops parsing with an error, and this
 					// includes a line holding only "\r". Truly empty entries, such as the one
 					// after the final "\r\n", are skipped.
@@ -372,7 +359,7 @@ namespace MiriRa
 						{
 							lines[i] += ",OK";
 							this.textBox1.Text = "";
-							for (int j = 0; j < lineCount; j += 1)
+							for (int j = 0; j < lineCount; j++)
 							{
 								this.textBox1.AppendText(lines[j]);
 								this.textBox1.AppendText("\r\n");
@@ -400,10 +387,7 @@ namespace MiriRa
 					}
 					else if (fields[0].Substring(0, 1).Equals("-"))
 					{
-						fields = line.Split(new char[]
-						{
-							','
-						});
+						fields = line.Split(',');
 						// DN, UP, TIME and PLAY need a third field, and DN, UP and TIME need a free
 						// step in the buffer.
 						if (fields.Length < 3 && fields[1] != "MAX")
@@ -419,19 +403,19 @@ namespace MiriRa
 						if (fields[1] == g8kKeyUpHeade)
 						{
 							ushort eventIndex = CalbeViaEventList.CalbeViaEventTable_EventNameSearch(fields[2]);
-							if (eventIndex == 65535)
+							if (eventIndex == 0xFFFF)
 							{
 								lines[i] += ",String Not Found";
 								break;
 							}
 							bufMacroStepDB[stepIndex].Key = CalbeViaEventList.CalbeViaEventTable[eventIndex];
-							// PushPull uses the same encoding as the device. 2048 marks a key
-							// whose eventKey has any 61440 bit set, and 32768 marks a press, so an
-							// upper-range key is stored as 2048 when released and 34816 when
+							// PushPull uses the same encoding as the device. 0x0800 marks a key
+							// whose eventKey has any 0xF000 bit set, and 0x8000 marks a press, so an
+							// upper-range key is stored as 0x0800 when released and 0x8800 when
 							// pressed.
-							if ((CalbeViaEventList.CalbeViaEventTable[eventIndex].eventKey & 61440) != 0)
+							if ((CalbeViaEventList.CalbeViaEventTable[eventIndex].eventKey & 0xF000) != 0)
 							{
-								bufMacroStepDB[stepIndex].PushPull = 2048;
+								bufMacroStepDB[stepIndex].PushPull = 0x0800;
 							}
 							else
 							{
@@ -441,19 +425,19 @@ namespace MiriRa
 						else if (fields[1] == g8kKeyDnHeade)
 						{
 							ushort eventIndex = CalbeViaEventList.CalbeViaEventTable_EventNameSearch(fields[2]);
-							if (eventIndex == 65535)
+							if (eventIndex == 0xFFFF)
 							{
 								lines[i] += ",String Not Found";
 								break;
 							}
 							bufMacroStepDB[stepIndex].Key = CalbeViaEventList.CalbeViaEventTable[eventIndex];
-							if ((CalbeViaEventList.CalbeViaEventTable[eventIndex].eventKey & 61440) != 0)
+							if ((CalbeViaEventList.CalbeViaEventTable[eventIndex].eventKey & 0xF000) != 0)
 							{
-								bufMacroStepDB[stepIndex].PushPull = 34816;
+								bufMacroStepDB[stepIndex].PushPull = 0x8800;
 							}
 							else
 							{
-								bufMacroStepDB[stepIndex].PushPull = 32768;
+								bufMacroStepDB[stepIndex].PushPull = 0x8000;
 							}
 						}
 						else if (fields[1] == "TIME")
@@ -511,10 +495,7 @@ namespace MiriRa
 							lines[i] += ",Error:START Location";
 							break;
 						}
-						fields = line.Split(new char[]
-						{
-							','
-						});
+						fields = line.Split(',');
 						if (fields[0] == g8kTitle)
 						{
 							if (fields[1] != g8kFileTitle && fields[1] != g8kFileTitleOld)
@@ -595,7 +576,7 @@ namespace MiriRa
 			ushort hidData = 0;
 			ushort delayTime = 0;
 			CalbeViaRxStruct rxPacket = default(CalbeViaRxStruct);
-			if (!this.MainFrom.UsbBootStatus || !this.MainFrom.PROTOCOL_CalbeViaTxItemBuild(41, 1, 0U, 66, Macro_BankNo))
+			if (!this.MainFrom.UsbBootStatus || !this.MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_MACRO_KEY_GET, G8KCmd.EXE_MACRO_BANK_INFO, 0U, G8KCmd.HEADER_MACRO_BANK_NO, Macro_BankNo))
 			{
 				return "Error : Usb Not Ready";
 			}
@@ -608,9 +589,9 @@ namespace MiriRa
 			{
 				return "Error : Usb Rx False";
 			}
-			if (rxPacket.Packet.MessageByte == 41 && rxPacket.Packet.ExeByte == 1)
+			if (rxPacket.Packet.MessageByte == G8KCmd.CMD_MACRO_KEY_GET && rxPacket.Packet.ExeByte == G8KCmd.EXE_MACRO_BANK_INFO)
 			{
-				int value = PROTOCOL_RxPacketMacroHeaderSearch(65, rxPacket);
+				int value = PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_ACTIVE, rxPacket);
 				// -1 means the item is missing from the reply, and 0 ends the load as an inactive
 				// bank.
 				if (value == -1)
@@ -621,18 +602,18 @@ namespace MiriRa
 				{
 					return "Error : Bank Not Active";
 				}
-				value = PROTOCOL_RxPacketMacroHeaderSearch(80, rxPacket);
-				// Replay values from the device map as 1 to 0, 43605 to 1 and 21930 to 2. Any
-				// other value, including -1, rejects the bank.
-				if (value == 1)
+				value = PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_REPLAY, rxPacket);
+				// Replay values from the device map as 1 time play to 0, push repeat to 1 and loop
+				// repeat to 2. Any other value, including -1, rejects the bank.
+				if (value == G8KConst.MACOR_KEY_1TIME_PLAY_SAVE)
 				{
 					RxMacro_Replay = 0;
 				}
-				else if (value == 43605)
+				else if (value == G8KConst.MACOR_KEY_PUSH_REPEAT_SAVE)
 				{
 					RxMacro_Replay = 1;
 				}
-				else if (value == 21930)
+				else if (value == G8KConst.MACOR_KEY_LOOP_REPEAT_SAVE)
 				{
 					RxMacro_Replay = 2;
 				}
@@ -640,14 +621,12 @@ namespace MiriRa
 				{
 					return "Error : Play Type Value Data";
 				}
-				value = PROTOCOL_RxPacketMacroHeaderSearch(77, rxPacket);
+				value = PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_STEP_MAX, rxPacket);
 				if (value == -1)
 				{
 					return "Error : Macro Step Max Counter";
 				}
-				// The checked cast throws rather than wrapping if the value does not fit in a
-				// ushort.
-				RxMacro_StepMax = checked((ushort)value);
+				RxMacro_StepMax = (ushort)value;
 			}
 			else
 			{
@@ -656,15 +635,15 @@ namespace MiriRa
 			ushort pushPull = 0;
 			ushort eventIndex = 0;
 			ushort step;
-			for (step = 0; step < RxMacro_StepMax; step += 1)
+			for (step = 0; step < RxMacro_StepMax; step++)
 			{
-				if (!this.MainFrom.UsbBootStatus || !this.MainFrom.PROTOCOL_CalbeViaTxItemBuild(41, 2, 0U, 66, Macro_BankNo))
+				if (!this.MainFrom.UsbBootStatus || !this.MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_MACRO_KEY_GET, G8KCmd.EXE_MACRO_STEP_DATA, 0U, G8KCmd.HEADER_MACRO_BANK_NO, Macro_BankNo))
 				{
 					return "Error : Usb Not Ready";
 				}
 				// The step number goes as item 1 of the same request, after the bank number in
 				// item 0.
-				this.MainFrom.PROTOCOL_CalbeViaTxItemBuild(41, 2, 1U, 83, step);
+				this.MainFrom.PROTOCOL_CalbeViaTxItemBuild(G8KCmd.CMD_MACRO_KEY_GET, G8KCmd.EXE_MACRO_STEP_DATA, 1U, G8KCmd.HEADER_MACRO_STEP_NO, step);
 				result = this.PROTOCOL_PacketResponseReady(ref rxPacket);
 				if (result == 2)
 				{
@@ -674,85 +653,82 @@ namespace MiriRa
 				{
 					return "Error : Usb Rx False";
 				}
-				if (rxPacket.Packet.MessageByte == 41 && rxPacket.Packet.ExeByte == 2)
+				if (rxPacket.Packet.MessageByte == G8KCmd.CMD_MACRO_KEY_GET && rxPacket.Packet.ExeByte == G8KCmd.EXE_MACRO_STEP_DATA)
 				{
-					// A head of 255 with data 65535 is treated as no answer from the device.
-					if (rxPacket.PacketList.aItemHead0 == 255 && rxPacket.PacketList.aItemData0 == 65535)
+					// A head of 0xFF with data 0xFFFF is treated as no answer from the device.
+					if (rxPacket.PacketList.aItemHead0 == G8KCmd.HEADER_HEADER_EOF && rxPacket.PacketList.aItemData0 == 0xFFFF)
 					{
 						return "Error : Device Not Response";
 					}
-					if (PROTOCOL_RxPacketMacroHeaderSearch(69, rxPacket) == 0)
+					if (PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_ERROR, rxPacket) == 0)
 					{
 						return "Error : Head Error Found";
 					}
-					int value = PROTOCOL_RxPacketMacroHeaderSearch(66, rxPacket);
+					int value = PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_BANK_NO, rxPacket);
 					if (value == -1)
 					{
 						return "Error : Head Bank Number";
 					}
 					// A reply for another bank is rejected, so steps from two banks never mix in
 					// one buffer.
-					if (checked((ushort)value) != Macro_BankNo)
+					if (value != Macro_BankNo)
 					{
 						return "Error : Load Bank Number Mismatch";
 					}
-					value = PROTOCOL_RxPacketMacroHeaderSearch(83, rxPacket);
+					value = PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_STEP_NO, rxPacket);
 					if (value == -1)
 					{
 						return "Error : Load Bank Number Mismatch";
 					}
 					// The step number from the reply, not the loop counter, picks the buffer slot.
 					// It must be below the buffer length.
-					stepNo = checked((ushort)value);
-					value = PROTOCOL_RxPacketMacroHeaderSearch(72, rxPacket);
+					stepNo = (ushort)value;
+					value = PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_HID, rxPacket);
 					if (value == -1)
 					{
 						return "Error : Head HID Data";
 					}
-					hidData = checked((ushort)value);
-					value = PROTOCOL_RxPacketMacroHeaderSearch(84, rxPacket);
+					hidData = (ushort)value;
+					value = PROTOCOL_RxPacketMacroHeaderSearch(G8KCmd.HEADER_MACRO_TIME, rxPacket);
 					if (value == -1)
 					{
 						return "Error : Head Time Delay";
 					}
-					delayTime = checked((ushort)value);
-					// hidData & 34816 can only be 0, 2048, 32768 or 34816, so one branch always
-					// sets eventIndex and pushPull. The low byte is the key, and the 2048 bit
-					// marks the upper key range, which is restored by OR-ing in 61440. Example:
-					// hidData 34820 gives key 4 | 61440 = 61444 and pushPull 34816, a pressed
-					// upper-range key.
-					checked
+					delayTime = (ushort)value;
+					// hidData & 0x8800 can only be 0, 0x0800, 0x8000 or 0x8800, so one branch
+					// always sets eventIndex and pushPull. The low byte is the key, and the 0x0800
+					// bit marks the upper key range, which is restored by OR-ing in 0xF000.
+					// Example: hidData 0x8804 gives key 4 | 0xF000 = 0xF004 and pushPull 0x8800,
+					// a pressed upper-range key.
+					if ((hidData & 0x8800) == 0x8800)
 					{
-						if ((hidData & 34816) == 34816)
-						{
-							eventIndex = (ushort)((hidData & 255) | 61440);
-							pushPull = 34816;
-						}
-						else if ((hidData & 34816) == 2048)
-						{
-							eventIndex = (ushort)((hidData & 255) | 61440);
-							pushPull = 2048;
-						}
-						else if ((hidData & 34816) == 32768)
-						{
-							eventIndex = (ushort)(hidData & 255);
-							pushPull = 32768;
-						}
-						else if ((hidData & 34816) == 0)
-						{
-							eventIndex = (ushort)(hidData & 255);
-							pushPull = 0;
-						}
-						eventIndex = CalbeViaEventList.CalbeViaEventTable_EventSearch(eventIndex);
-						if (eventIndex == 65535)
-						{
-							return "Error : Key Data Error";
-						}
-						buffMacroStepDB[stepNo].Key = CalbeViaEventList.CalbeViaEventTable[eventIndex];
-						buffMacroStepDB[stepNo].mSecTime = delayTime;
-						buffMacroStepDB[stepNo].PushPull = pushPull;
-						continue;
+						eventIndex = (ushort)((hidData & 0xFF) | 0xF000);
+						pushPull = 0x8800;
 					}
+					else if ((hidData & 0x8800) == 0x0800)
+					{
+						eventIndex = (ushort)((hidData & 0xFF) | 0xF000);
+						pushPull = 0x0800;
+					}
+					else if ((hidData & 0x8800) == 0x8000)
+					{
+						eventIndex = (ushort)(hidData & 0xFF);
+						pushPull = 0x8000;
+					}
+					else if ((hidData & 0x8800) == 0)
+					{
+						eventIndex = (ushort)(hidData & 0xFF);
+						pushPull = 0;
+					}
+					eventIndex = CalbeViaEventList.CalbeViaEventTable_EventSearch(eventIndex);
+					if (eventIndex == 0xFFFF)
+					{
+						return "Error : Key Data Error";
+					}
+					buffMacroStepDB[stepNo].Key = CalbeViaEventList.CalbeViaEventTable[eventIndex];
+					buffMacroStepDB[stepNo].mSecTime = delayTime;
+					buffMacroStepDB[stepNo].PushPull = pushPull;
+					continue;
 				}
 				return "Error : Not Response";
 			}
